@@ -6,6 +6,7 @@ public partial class world : UnityEngine.MonoBehaviour
     public static int levelsgehaald = 1;
     public static int curlevel = 1;
     public static int curtruck = 1;
+    public static bool finished;
 
     public virtual void Start()
     {
